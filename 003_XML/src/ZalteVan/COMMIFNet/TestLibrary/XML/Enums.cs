@@ -445,6 +445,16 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML
     }
 
     /// <summary>
+    /// Ids of the fields inside a register, as Field.Id writes them. Member names are the text in
+    /// XML, and numbers follow declaration order from CAP_EN = 0.
+    /// </summary>
+    public enum FieldIdInputSelects
+    {
+        CAP_EN,
+        CAP_MODE,
+    }
+
+    /// <summary>
     /// Names here end in a lower-case x or an upper-case X, as in IPCL_SPmemX and HWBRKPTX. Each
     /// name must keep its exact spelling and case to match the text in existing XML.
     /// </summary>

@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion(RevisionClass.FullVersion)]
+[assembly: AssemblyFileVersion(RevisionClass.FullVersion)]
