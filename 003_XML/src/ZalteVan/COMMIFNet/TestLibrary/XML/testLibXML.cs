@@ -263,7 +263,7 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML {
         /// <remarks/>
         [System.ComponentModel.DefaultValueAttribute(CommandFieldMode.WriteOnly)]
         [System.Xml.Serialization.XmlAttribute()]
-        public CommandFieldMode Type;
+        public CommandFieldMode Type = CommandFieldMode.WriteOnly;
         
         /// <remarks/>
         [System.ComponentModel.DefaultValueAttribute("")]
