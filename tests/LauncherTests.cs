@@ -16,7 +16,7 @@ public class LauncherTests
         return typeof(LauncherTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == key).Value;
     }
 
-    private static (int Status, string[] Lines, string ExeFolder) Start(string part, string program)
+    private static (int Status, string[] Lines) Start(string part, string program)
     {
         string exeFolder = Path.Combine(RepositoryRoot, part, "bin", Metadata("Configuration"), "net48");
         string workingFolder = Directory.CreateTempSubdirectory().FullName;
@@ -36,13 +36,13 @@ public class LauncherTests
         Assert.True(error.Length == 0, error);
         string[] lines = output.Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Length > 0).ToArray();
         lines[0] = lines[0] == exeFolder ? "<exe folder>" : lines[0] == workingFolder ? "<working folder>" : lines[0];
-        return (process.ExitCode, lines, exeFolder);
+        return (process.ExitCode, lines);
     }
 
     [Fact]
     public void R3110MonitoringUtilityRunsItsModuleInTheCallersFolder()
     {
-        var (status, lines, _) = Start("001_part", "R3110MonitoringUtility");
+        var (status, lines) = Start("001_part", "R3110MonitoringUtility");
         Assert.Equal(new[] { "<working folder>", "one", "two words" }, lines);
         Assert.Equal(2, status);
     }
@@ -50,7 +50,7 @@ public class LauncherTests
     [Fact]
     public void ViscosityRunsItsModuleInItsExeFolder()
     {
-        var (status, lines, _) = Start("002_part", "Viscosity");
+        var (status, lines) = Start("002_part", "Viscosity");
         Assert.Equal(new[] { "<exe folder>", "one", "two words" }, lines);
         Assert.Equal(2, status);
     }
