@@ -48,10 +48,10 @@ public class LauncherTests
     }
 
     [Fact]
-    public void ViscosityRunsItsModuleInItsExeFolder()
+    public void ViscosityRunsItsModuleInTheCallersFolder()
     {
         var (status, lines) = Start("002_part", "Viscosity");
-        Assert.Equal(new[] { "<exe folder>", "one", "two words" }, lines);
+        Assert.Equal(new[] { "<working folder>", "one", "two words" }, lines);
         Assert.Equal(2, status);
     }
 }

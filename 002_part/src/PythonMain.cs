@@ -5,12 +5,15 @@ using IronPython.Runtime;
 
 public class PythonMain {
     public static int Main() {
+        string orig=Environment.CurrentDirectory;
         // Set working folder to the exe's folder first, so the relative "Viscosity.dll" below
-        // resolves beside it.
+        // resolves beside it, then give the caller's folder back to the script.
         Environment.CurrentDirectory=new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
+        string py=System.IO.Path.GetFullPath("Viscosity.dll");
+        Environment.CurrentDirectory=orig;
         // Result is the script's exit code.
         return IronPython.Runtime.Operations.PythonOps.InitializeModule(
-            System.Reflection.Assembly.LoadFile(System.IO.Path.GetFullPath("Viscosity.dll")),
+            System.Reflection.Assembly.LoadFile(py),
             "__main__",
             null);
     }
