@@ -46,7 +46,7 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML
 
     /// <summary>
     /// Members have no explicit values, so each one's number is its position, counting from zero:
-    /// CAP_ISR is 0 and CAP_IFR is 1. Inserting or removing a member renumbers every later
+    /// CAP_ISR is 0 and CAP_IMR is 1. Inserting or removing a member renumbers every later
     /// register. Keep the order fixed wherever the numbers are stored or compared.
     /// </summary>
     public enum RegisterIdInputSelects

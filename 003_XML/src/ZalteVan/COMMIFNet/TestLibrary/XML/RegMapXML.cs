@@ -262,7 +262,7 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML {
         {}
         /// <summary>
         /// Version stays null and IncludeInHtmlIndex stays false. Passing null for either array
-        /// makes that list empty on write.
+        /// leaves that list out on write.
         /// </summary>
         public RegisterFile(TypeIdInputSelects TypeId, Register[] Registers, RepeatedRegister[] RepeatedRegisters, string Description)
         {
