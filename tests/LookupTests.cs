@@ -29,7 +29,7 @@ public class LookupTests
         Assert.Equal((int)CoproTypeIdInputSelects.TypeAFIR, copros[afir, 0, 1]);
         Assert.Equal((int)ClusterInputSelects.ClusterIPC, copros[afir, 0, 2]);
         Assert.Equal((int)BlockIDInputSelects.IPCUDSP, blocks[9, 0, 0]);
-        Assert.Equal(0, blocks[9, 0, 1]);
+        Assert.Equal((int)TypeIdInputSelects.TypeUDSP, blocks[9, 0, 1]);
         Assert.Equal((int)ClusterInputSelects.ClusterIPC, blocks[9, 0, 2]);
     }
 
