@@ -328,9 +328,8 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML {
     }
 
     /// <summary>
-    /// Holds one short access-type label per index, read by position, so reordering or inserting an
-    /// entry shifts the meaning of every later index. The shown code never indexes it, so the link
-    /// to any enum order is not visible here.
+    /// Holds one short access-type label per TypeInputSelects value, read by position, so reordering
+    /// or inserting an entry shifts the meaning of every later index.
     /// </summary>
     public struct TypeDescriptions
     {
