@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
-using IronPython.Runtime;
+using IronPython.Runtime.Operations;
 
 public class PythonMain {
     public static int Main() {
@@ -9,11 +9,11 @@ public class PythonMain {
         // Set working folder to the exe's folder first, so the relative "Viscosity.dll" below
         // resolves beside it, then give the caller's folder back to the script.
         Environment.CurrentDirectory=new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
-        string py=System.IO.Path.GetFullPath("Viscosity.dll");
+        string py=Path.GetFullPath("Viscosity.dll");
         Environment.CurrentDirectory=orig;
         // Result is the script's exit code.
-        return IronPython.Runtime.Operations.PythonOps.InitializeModule(
-            System.Reflection.Assembly.LoadFile(py),
+        return PythonOps.InitializeModule(
+            Assembly.LoadFile(py),
             "__main__",
             null);
     }
