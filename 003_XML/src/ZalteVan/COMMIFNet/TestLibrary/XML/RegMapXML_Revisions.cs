@@ -179,7 +179,7 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML
             this.Description = Description;
         }
 
-        // Session AT Description
+        // with copro
         public MemoryMapEntry(MemoryMapEntryTypeInputSelects Type, CoproIdInputSelects CoproId, string FromAddress, string ToAddress, string Description)
         {
             // Sets the coprocessor identity. BlockId and TypeId stay DEFAULT and Bus stays X.
@@ -190,7 +190,7 @@ namespace ZalteVan.COMMIFNet.TestLibrary.XML
             this.Description = Description;
         }
 
-        // Session AT Description for RegisterFile
+        // with register-file type
         public MemoryMapEntry(MemoryMapEntryTypeInputSelects Type, TypeIdInputSelects TypeId, string FromAddress, string ToAddress, string Description)
         {
             // Sets the register-file identity. BlockId and CoproId stay DEFAULT and Bus stays X.
