@@ -157,7 +157,7 @@ public class DocumentTests
     [InlineData("testvalues.xml")]
     public void ExamplePrintsEachSampleDocumentBack(string sample)
     {
-        string path = Path.Combine(LauncherTests.RepositoryRoot, "003_XML", "example", "samples", sample);
+        string path = Path.Combine(LauncherTests.RepositoryRoot, "ZalteVan.COMMIFNet.TestLibrary.XML", "example", "samples", sample);
         var output = new StringWriter();
         TextWriter console = Console.Out;
         Console.SetOut(output);

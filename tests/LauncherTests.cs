@@ -16,9 +16,9 @@ public class LauncherTests
         return typeof(LauncherTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == key).Value;
     }
 
-    private static (int Status, string[] Lines) Start(string part, string program)
+    private static (int Status, string[] Lines) Start(string program)
     {
-        string exeFolder = Path.Combine(RepositoryRoot, part, "bin", Metadata("Configuration"), "net48");
+        string exeFolder = Path.Combine(RepositoryRoot, program, "bin", Metadata("Configuration"), "net48");
         string workingFolder = Directory.CreateTempSubdirectory().FullName;
         var start = new ProcessStartInfo("mono")
         {
@@ -42,7 +42,7 @@ public class LauncherTests
     [Fact]
     public void R3110MonitoringUtilityRunsItsModuleInTheCallersFolder()
     {
-        var (status, lines) = Start("001_part", "R3110MonitoringUtility");
+        var (status, lines) = Start("R3110MonitoringUtility");
         Assert.Equal(new[] { "<working folder>", "one", "two words" }, lines);
         Assert.Equal(2, status);
     }
@@ -50,7 +50,7 @@ public class LauncherTests
     [Fact]
     public void ViscosityRunsItsModuleInTheCallersFolder()
     {
-        var (status, lines) = Start("002_part", "Viscosity");
+        var (status, lines) = Start("Viscosity");
         Assert.Equal(new[] { "<working folder>", "one", "two words" }, lines);
         Assert.Equal(2, status);
     }

@@ -14,7 +14,7 @@ public static class Example
     {
         if (args.Length != 1)
         {
-            Console.Error.WriteLine("usage: dotnet run --project 003_XML/example -- <document.xml>");
+            Console.Error.WriteLine("usage: dotnet run --project ZalteVan.COMMIFNet.TestLibrary.XML/example -- <document.xml>");
             return 2;
         }
         string root;
